@@ -1,0 +1,5 @@
+namespace QuaviNia.XTime.Wechat.Tenpay.EntityFrameworkCore;
+
+public interface ITenpayDbContext
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace QuaviNia.XTime.Wechat.Tenpay;
+
+public class TenpayDomainModule : AbpModule
+{
+}
